@@ -848,6 +848,49 @@ namespace TIMBANGAN
                 }
             }
         }
+
+        /// <summary>
+        /// Clears what every transaction type shares, so the next truck starts as a first
+        /// weighing of a known vehicle.
+        /// </summary>
+        private void resetTimbang(TextBox[] isian, ComboBox[] pilihan)
+        {
+            foreach (TextBox txt in new[] { txt_plat, txt_nonota, txt_timbang1, txt_timbang2, txt_netto, txt_id_timbang, txt_status, txt_mobilbaru })
+            {
+                txt.Clear();
+            }
+            foreach (TextBox txt in isian)
+            {
+                txt.Clear();
+            }
+            foreach (ComboBox cb in pilihan)
+            {
+                if (cb.Items.Count > 0)
+                {
+                    cb.SelectedIndex = 0;
+                }
+            }
+        }
+
+        private void resetTimbangIn()
+        {
+            resetTimbang(new[] { txt_kodevendor, txt_vendor, txt_supir, txt_idtransport, txt_transport, txt_keterangan, txt_baseprice, txt_kpsopir, txt_tambahankp, txt_grossprice, txt_addprice, txt_netprice, textLuasLahan, textSiapPanen, txt_rendemen, txt_rafaksi, txt_bonggol, txt_busuk, txt_kotor, txt_muda, txt_sopirsupplier, txt_ketsupplier },
+                new[] { cb_lahan, cb_kebun, cb_jenis_singkong, cb_supplier, cb_kendsupplier, cb_lahan_supplier, cb_kebunsupplier, cb_jenis_singkongsupplier });
+            rb_umum.Checked = true;
+            rb_umum_supplier.Checked = true;
+            rb_statusterima.Checked = false;
+            rb_statustolak.Checked = false;
+        }
+
+        private void resetTimbangOut()
+        {
+            resetTimbang(new[] { txt_sopirout, txt_ketout }, new[] { cb_material, cb_customer, cb_tipeangkut, cb_transport, cb_asal });
+        }
+
+        private void resetTimbangOthers()
+        {
+            resetTimbang(new[] { txt_vencust, txt_sopirlain, txt_ketlain }, new[] { cb_produk, cb_angkutan });
+        }
     }
 
 }

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Windows.Forms;
-using Kas;
 using System.Security.Cryptography;
 
 namespace TIMBANGAN
@@ -581,6 +580,111 @@ namespace TIMBANGAN
 
                             myPen.Dispose();
 
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Prints the note for other loads: the free-text customer, the material, the vehicle,
+        /// the driver and the remarks, with both weighings and the net weight.
+        /// </summary>
+        private void pd_PrintPageLainnya(object sender, PrintPageEventArgs ev)
+        {
+            string id_timbang = "";
+            int timbang1 = 0, timbang2 = 0, netto = 0;
+
+            id_timbang = txt_id_timbang.Text;
+            if (id_timbang == "")
+            {
+                id_timbang = txt_id_timbang2.Text;
+            }
+
+            using (SqlConnection sqlcon = konn.GetConn())
+            {
+                sqlcon.Open();
+                string show_data = "SELECT no_tiket, no_plat, nama_vencust, nama_barang,  tanggal1, tanggal2, timbang1, timbang2, netto, nama_transporter, ket_tb, sopir, nama FROM tbl_timbang INNER JOIN tbl_login ON tbl_timbang.id_login=tbl_login.id_login " +
+                "WHERE id_timbang=@id_timbang";
+                using (SqlCommand sqlcom = new SqlCommand(show_data, sqlcon))
+                {
+                    sqlcom.Parameters.AddWithValue("@id_timbang", id_timbang);
+                    using (SqlDataReader reader = sqlcom.ExecuteReader())
+                    {
+                        reader.Read();
+
+                        if (reader.HasRows)
+                        {
+                            timbang1 = Convert.ToInt32(reader["timbang1"]);
+                            timbang2 = Convert.ToInt32(reader["timbang2"]);
+                            netto = Convert.ToInt32(reader["netto"]);
+                        }
+                        Font font1 = new Font("Arial", 13, FontStyle.Regular);
+                        SolidBrush sb = new SolidBrush(Color.Black);
+                        try
+                        {
+                            ev.Graphics.DrawString("X", font1, sb, 102, 125);
+
+                            ev.Graphics.DrawString("No. Nota", font1, sb, 15, 160);
+                            ev.Graphics.DrawString(":", font1, sb, 165, 160);
+                            ev.Graphics.DrawString(reader["no_tiket"].ToString(), font1, sb, 180, 160);
+
+                            ev.Graphics.DrawString("No. Kendaraan", font1, sb, 15, 185);
+                            ev.Graphics.DrawString(":", font1, sb, 165, 185);
+                            ev.Graphics.DrawString(reader["no_plat"].ToString(), font1, sb, 180, 185);
+
+                            ev.Graphics.DrawString("Jenis Kendaraan", font1, sb, 15, 210);
+                            ev.Graphics.DrawString(":", font1, sb, 165, 210);
+                            ev.Graphics.DrawString(reader["nama_transporter"].ToString(), font1, sb, 180, 210);
+
+                            ev.Graphics.DrawString("Customer", font1, sb, 370, 160);
+                            ev.Graphics.DrawString(":", font1, sb, 490, 160);
+                            ev.Graphics.DrawString(reader["nama_vencust"].ToString(), font1, sb, 505, 160);
+
+                            ev.Graphics.DrawString("Material", font1, sb, 370, 185);
+                            ev.Graphics.DrawString(":", font1, sb, 490, 185);
+                            ev.Graphics.DrawString(reader["nama_barang"].ToString(), font1, sb, 505, 185);
+
+                            ev.Graphics.DrawString("Keterangan", font1, sb, 370, 210);
+                            ev.Graphics.DrawString(":", font1, sb, 490, 210);
+                            ev.Graphics.DrawString(reader["ket_tb"].ToString(), font1, sb, 505, 210);
+
+                            Pen myPen = new Pen(Color.Black, 3);
+                            ev.Graphics.DrawLine(myPen, 15, 268, 800, 268);
+
+                            StringFormat my_string_format = new StringFormat(StringFormatFlags.DirectionRightToLeft);
+
+                            ev.Graphics.DrawString("Timbang I", font1, sb, 15, 281);
+                            ev.Graphics.DrawString(":", font1, sb, 145, 281);
+                            ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal1"]).ToString("dd-MM-yyyy HH:mm"), font1, sb, 160, 281);
+                            ev.Graphics.DrawString("//", font1, sb, 320, 281);
+                            ev.Graphics.DrawString((timbang1).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 281, my_string_format);
+                            ev.Graphics.DrawString("KG", font1, sb, 405, 281);
+
+                            ev.Graphics.DrawString("Timbang II", font1, sb, 15, 306);
+                            ev.Graphics.DrawString(":", font1, sb, 145, 306);
+                            ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal2"]).ToString("dd-MM-yyyy HH:mm"), font1, sb, 160, 306);
+                            ev.Graphics.DrawString("//", font1, sb, 320, 306);
+                            ev.Graphics.DrawString((timbang2).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 306, my_string_format);
+                            ev.Graphics.DrawString("KG", font1, sb, 405, 306);
+
+                            ev.Graphics.DrawString("Netto", font1, sb, 15, 331);
+                            ev.Graphics.DrawString(":", font1, sb, 145, 331);
+                            ev.Graphics.DrawString((netto).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 331, my_string_format);
+                            ev.Graphics.DrawString("KG", font1, sb, 405, 331);
+
+                            ev.Graphics.DrawLine(myPen, 15, 364, 800, 364);
+
+                            ev.Graphics.DrawString("Operator", font1, sb, 50, 377);
+                            ev.Graphics.DrawString(reader["nama"].ToString(), font1, sb, 50, 457);
+
+                            ev.Graphics.DrawString("Sopir", font1, sb, 510, 377);
+                            ev.Graphics.DrawString(reader["sopir"].ToString(), font1, sb, 510, 457);
+
+                            myPen.Dispose();
                         }
                         catch
                         {

@@ -18,6 +18,7 @@ namespace TIMBANGAN
         private string connectionString = "DSN=symixprd;UID=root;PWD=<password>";
         List<string> listOriginal = new List<string>();
         List<string> listNew = new List<string>();
+        private string dataTimbangan = "";
 
         private System.ComponentModel.IContainer components;
         private Label label1;
@@ -816,6 +817,435 @@ namespace TIMBANGAN
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Opens the scale on COM1 (9600, 8N1) and reads it from a timer, since the port's
+        /// DataReceived event is not raised on every platform. A port that cannot be opened is
+        /// reported and the form goes on without the scale.
+        /// </summary>
+        private void openPort()
+        {
+            _serialPort = new SerialPort("COM1", 9600, Parity.None, 8, StopBits.One);
+            try
+            {
+                _serialPort.Open();
+                Timer timerTimbangan = new Timer();
+                timerTimbangan.Interval = 200;
+                timerTimbangan.Tick += new EventHandler(bacaTimbangan);
+                timerTimbangan.Start();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Port Timbangan Tidak Bisa Dibuka : " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Takes the last complete line the indicator sent (digits and "kg", ended by CR LF) and
+        /// shows its weight. Where the weights are read-only it also fills Timbang I on a first
+        /// weighing and Timbang II on a second.
+        /// </summary>
+        private void bacaTimbangan(object sender, EventArgs e)
+        {
+            dataTimbangan += _serialPort.ReadExisting();
+            int akhir = dataTimbangan.LastIndexOf('\n');
+            if (akhir < 0)
+            {
+                return;
+            }
+            string[] baris = dataTimbangan.Substring(0, akhir).Split('\n');
+            dataTimbangan = dataTimbangan.Substring(akhir + 1);
+            string berat = "";
+            foreach (char c in baris[baris.Length - 1])
+            {
+                if (char.IsDigit(c))
+                {
+                    berat += c;
+                }
+            }
+            if (berat == "")
+            {
+                return;
+            }
+            berat = long.Parse(berat).ToString();
+            lb_berat.Text = berat;
+            if (txt_timbang1.ReadOnly)
+            {
+                if (txt_status.Text == "")
+                {
+                    txt_timbang1.Text = berat;
+                }
+                else if (txt_status.Text == "1")
+                {
+                    txt_timbang2.Text = berat;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Enter in the plate box. A plate with an open first weighing is loaded for its second
+        /// weighing. Otherwise an inbound plate is looked up in Symix, and a plate Symix does not
+        /// know is a new vehicle entered through the supplier panel.
+        /// </summary>
+        private void enterPlat(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != (char)Keys.Enter)
+            {
+                return;
+            }
+            e.Handled = true;
+
+            DataTable dt = new DataTable();
+            using (SqlConnection conn = konn.GetConn())
+            {
+                conn.Open();
+                string sql = "SELECT id_timbang, jenis_transaksi, no_tiket, kode_vencust, nama_vencust, kode_barang, kode_transporter, nama_transporter, sopir, kode_asal, ket_tb, harga_dasar, kp_sopir, tambahan_kp, harga_tambahan, gross_price, net_price, rendemen, rafaksi, bonggol, busuk, kotor, muda, timbang1, kode_tipeangkut, kode_jenis_singkong, type_rafaksi, kode_lahan FROM tbl_timbang WHERE no_plat=@plat AND status_timbang=@status_timbang ORDER BY id_timbang";
+                using (SqlCommand cmd = new SqlCommand(sql, conn))
+                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                {
+                    cmd.Parameters.AddWithValue("@plat", txt_plat.Text.Trim());
+                    cmd.Parameters.AddWithValue("@status_timbang", "1");
+                    da.Fill(dt);
+                }
+            }
+
+            if (dt.Rows.Count > 0)
+            {
+                DataRow r = dt.Rows[dt.Rows.Count - 1];
+                txt_mobilbaru.Text = "";
+                gb_supplier.Visible = false;
+                txt_id_timbang.Text = r["id_timbang"].ToString();
+                txt_status.Text = "1";
+                txt_nonota.Text = r["no_tiket"].ToString();
+                txt_timbang1.Text = r["timbang1"].ToString();
+                txt_timbang2.Text = "";
+                if (r["jenis_transaksi"].ToString() == "1")
+                {
+                    rb_inbound.Checked = true;
+                    txt_kodevendor.Text = r["kode_vencust"].ToString();
+                    txt_vendor.Text = r["nama_vencust"].ToString();
+                    txt_idtransport.Text = r["kode_transporter"].ToString();
+                    txt_transport.Text = r["nama_transporter"].ToString();
+                    txt_supir.Text = r["sopir"].ToString();
+                    rb_kemitraan.Checked = r["type_rafaksi"].ToString() == "M";
+                    rb_internal.Checked = r["type_rafaksi"].ToString() == "V";
+                    rb_umum.Checked = !rb_kemitraan.Checked && !rb_internal.Checked;
+                    if (rb_kemitraan.Checked)
+                    {
+                        cb_lahan.SelectedValue = r["kode_lahan"].ToString();
+                    }
+                    cb_kebun.SelectedValue = r["kode_asal"].ToString();
+                    cb_jenis_singkong.SelectedValue = r["kode_jenis_singkong"].ToString();
+                    txt_keterangan.Text = r["ket_tb"].ToString();
+                    txt_baseprice.Text = r["harga_dasar"].ToString();
+                    txt_kpsopir.Text = r["kp_sopir"].ToString();
+                    txt_tambahankp.Text = r["tambahan_kp"].ToString();
+                    txt_addprice.Text = r["harga_tambahan"].ToString();
+                    txt_grossprice.Text = r["gross_price"].ToString();
+                    txt_netprice.Text = r["net_price"].ToString();
+                    txt_rendemen.Text = r["rendemen"].ToString();
+                    txt_rafaksi.Text = r["rafaksi"].ToString();
+                    txt_bonggol.Text = r["bonggol"].ToString();
+                    txt_busuk.Text = r["busuk"].ToString();
+                    txt_kotor.Text = r["kotor"].ToString();
+                    txt_muda.Text = r["muda"].ToString();
+
+                    // The land area of the first weighing is the vendor's latest land-area row.
+                    using (SqlConnection conn = konn.GetConn())
+                    {
+                        conn.Open();
+                        string sqlLahan = "SELECT luas_lahan, lahan_siap_panen FROM tbl_cfg_luaslahan WHERE kode_vencust=@kode_vencust ORDER BY id_luaslahan";
+                        using (SqlCommand cmd = new SqlCommand(sqlLahan, conn))
+                        {
+                            cmd.Parameters.AddWithValue("@kode_vencust", txt_kodevendor.Text);
+                            using (SqlDataReader rdr = cmd.ExecuteReader())
+                            {
+                                while (rdr.Read())
+                                {
+                                    textLuasLahan.Text = rdr["luas_lahan"].ToString();
+                                    textSiapPanen.Text = rdr["lahan_siap_panen"].ToString();
+                                }
+                            }
+                        }
+                    }
+                }
+                else if (r["jenis_transaksi"].ToString() == "2")
+                {
+                    rb_outbound.Checked = true;
+                    cb_material.SelectedValue = r["kode_barang"].ToString();
+                    cb_customer.SelectedValue = r["kode_vencust"].ToString();
+                    cb_tipeangkut.SelectedValue = r["kode_tipeangkut"].ToString();
+                    cb_transport.SelectedValue = r["kode_transporter"].ToString();
+                    txt_sopirout.Text = r["sopir"].ToString();
+                    cb_asal.SelectedValue = r["kode_asal"].ToString();
+                    txt_ketout.Text = r["ket_tb"].ToString();
+                }
+                else
+                {
+                    rb_lainnya.Checked = true;
+                    cb_produk.SelectedValue = r["kode_barang"].ToString();
+                    txt_vencust.Text = r["nama_vencust"].ToString();
+                    cb_angkutan.SelectedValue = r["kode_transporter"].ToString();
+                    txt_sopirlain.Text = r["sopir"].ToString();
+                    txt_ketlain.Text = r["ket_tb"].ToString();
+                }
+                return;
+            }
+
+            if (!rb_inbound.Checked)
+            {
+                return;
+            }
+            txt_kodevendor.Text = "";
+            getVendor();
+            if (txt_kodevendor.Text == "")
+            {
+                txt_mobilbaru.Text = "1";
+                gb_vendor.Visible = false;
+                gb_supplier.Visible = true;
+            }
+            else
+            {
+                txt_mobilbaru.Text = "";
+                gb_supplier.Visible = false;
+                gb_vendor.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns the address name of a Symix vendor, or "" when the vendor is not found.
+        /// </summary>
+        public string namaVendor(string kodeVendor)
+        {
+            return namaSymix("SELECT name FROM PUB.vendaddr WHERE \"vend-num\" = ?", kodeVendor);
+        }
+
+        /// <summary>
+        /// Returns the address name of a Symix customer, or "" when the customer is not found.
+        /// </summary>
+        public string getNamaVenCust(string kodeCust)
+        {
+            return namaSymix("SELECT name FROM PUB.custaddr WHERE \"cust-num\" = ?", kodeCust);
+        }
+
+        private string namaSymix(string sql, string kode)
+        {
+            string nama = "";
+            using (var conn = new OdbcConnection(connectionString))
+            {
+                conn.Open();
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    cmd.Parameters.AddWithValue("@kode", kode);
+                    using (var rdr = cmd.ExecuteReader())
+                    {
+                        while (rdr.Read())
+                        {
+                            nama = rdr["name"].ToString();
+                        }
+                    }
+                }
+            }
+            return nama;
+        }
+
+        /// <summary>
+        /// Sends one finished weighing to the Symix receipt table. On success the record's
+        /// status_interface becomes '1'; a Symix error is shown and leaves it as it was.
+        /// </summary>
+        public void interfaceSymix(string id_timbang)
+        {
+            DataTable dt = new DataTable();
+            using (SqlConnection conn = konn.GetConn())
+            {
+                conn.Open();
+                string sql = "SELECT no_tiket, no_plat, jenis_transaksi, kode_vencust, kode_barang, netto, tanggal2 FROM tbl_timbang WHERE id_timbang=@id_timbang";
+                using (SqlCommand cmd = new SqlCommand(sql, conn))
+                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                {
+                    cmd.Parameters.AddWithValue("@id_timbang", id_timbang);
+                    da.Fill(dt);
+                }
+            }
+            if (dt.Rows.Count == 0)
+            {
+                return;
+            }
+            DataRow r = dt.Rows[0];
+
+            try
+            {
+                using (var conn = new OdbcConnection(connectionString))
+                {
+                    conn.Open();
+                    string sql = "INSERT INTO PUB.\"ztbg-rcv\" (\"no-tiket\", \"no-mobil\", \"tipe-tbg\", \"vend-cust\", item, \"qty-net\", \"tgl-tbg\") VALUES(?, ?, ?, ?, ?, ?, ?)";
+                    using (var cmd = conn.CreateCommand())
+                    {
+                        cmd.CommandText = sql;
+                        cmd.Parameters.AddWithValue("@notiket", r["no_tiket"].ToString());
+                        cmd.Parameters.AddWithValue("@nomobil", r["no_plat"].ToString());
+                        cmd.Parameters.AddWithValue("@tipe", Convert.ToInt32(r["jenis_transaksi"]));
+                        cmd.Parameters.AddWithValue("@vendcust", r["kode_vencust"].ToString());
+                        cmd.Parameters.AddWithValue("@item", r["kode_barang"].ToString());
+                        cmd.Parameters.AddWithValue("@qtynet", Convert.ToInt32(r["netto"]));
+                        cmd.Parameters.AddWithValue("@tgl", Convert.ToDateTime(r["tanggal2"]));
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                using (SqlConnection conn = konn.GetConn())
+                {
+                    conn.Open();
+                    string sql = "UPDATE tbl_timbang SET status_interface=@status_interface WHERE id_timbang=@id_timbang";
+                    using (SqlCommand cmd = new SqlCommand(sql, conn))
+                    {
+                        cmd.Parameters.AddWithValue("@status_interface", "1");
+                        cmd.Parameters.AddWithValue("@id_timbang", id_timbang);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+            catch (OdbcException ex)
+            {
+                MessageBox.Show("Data Timbang Gagal Dikirim Ke Symix : \n\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Fills the pick lists once the form is loaded. The plot list waits for a vendor.
+        /// </summary>
+        private void Main_Load(object sender, EventArgs e)
+        {
+            getBarang();
+            getKebun();
+            getJenisSingkong();
+            getItemSymix();
+            getCustomer();
+            getTypeAngkut();
+            getTransporter();
+            getAngkutan();
+            getAsalMaterial();
+            getSupplier();
+        }
+
+        private void tblExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Shows the group boxes of the chosen transaction type, as the resets after a save do.
+        /// </summary>
+        private void rb_transaksi_CheckedChanged(object sender, EventArgs e)
+        {
+            gb_vendor.Visible = rb_inbound.Checked && txt_mobilbaru.Text != "1";
+            gb_supplier.Visible = rb_inbound.Checked && txt_mobilbaru.Text == "1";
+            gb_status_terima.Visible = rb_inbound.Checked;
+            gb_harga.Visible = rb_inbound.Checked;
+            gb_rendemen.Visible = rb_inbound.Checked;
+            gb_potongan.Visible = rb_inbound.Checked;
+            gb_customer.Visible = rb_outbound.Checked;
+            gb_vencust.Visible = rb_lainnya.Checked;
+        }
+
+        /// <summary>
+        /// A partnership vendor needs a plot: the plots of the vendor (the supplier panel's
+        /// choice for a new vehicle) are listed and the plot box is enabled.
+        /// </summary>
+        private void rb_kemitraan_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rb_kemitraan_supplier.Checked && cb_supplier.SelectedValue != null)
+            {
+                txt_kodevendor.Text = cb_supplier.SelectedValue.ToString();
+            }
+            if (rb_kemitraan.Checked || rb_kemitraan_supplier.Checked)
+            {
+                getLahan();
+            }
+            cb_lahan.Enabled = rb_kemitraan.Checked;
+            cb_lahan_supplier.Enabled = rb_kemitraan_supplier.Checked;
+        }
+
+        /// <summary>
+        /// Shows the net weight, the difference of the two weights, once both are in.
+        /// </summary>
+        private void hitungNetto(object sender, EventArgs e)
+        {
+            int timb1, timb2;
+            if (int.TryParse(txt_timbang1.Text, out timb1) && int.TryParse(txt_timbang2.Text, out timb2))
+            {
+                txt_netto.Text = Math.Abs(timb1 - timb2).ToString();
+            }
+            else
+            {
+                txt_netto.Text = "";
+            }
+        }
+
+        /// <summary>
+        /// "Master Barang" lists the goods with the next code; "Check Kendaraan" lists the
+        /// finished weighings for a reprint.
+        /// </summary>
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab == tabPage2)
+            {
+                Barang barang = new Barang();
+                tabel_barang.DataSource = barang.tampilKategori();
+                txt_id_barang.Text = barang.noBarang();
+            }
+            else if (tabControl1.SelectedTab == tabPage6)
+            {
+                DataTable dt = new DataTable();
+                using (SqlConnection conn = konn.GetConn())
+                {
+                    conn.Open();
+                    string sql = "SELECT id_timbang, no_tiket, no_plat, jenis_transaksi, nama_vencust, nama_barang, timbang1, timbang2, netto, tanggal2 FROM tbl_timbang WHERE status_timbang=@status_timbang ORDER BY id_timbang DESC";
+                    using (SqlCommand cmd = new SqlCommand(sql, conn))
+                    using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                    {
+                        cmd.Parameters.AddWithValue("@status_timbang", "2");
+                        da.Fill(dt);
+                    }
+                }
+                tabel_timbang_keluar.DataSource = dt;
+            }
+        }
+
+        private void tabel_timbang_keluar_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            txt_id_timbang2.Text = tabel_timbang_keluar.Rows[e.RowIndex].Cells["id_timbang"].Value.ToString();
+            panel_timbang_keluar.Show();
+            tbl_notatbg.Enabled = true;
+        }
+
+        /// <summary>
+        /// Prints again the note of the weighing picked in "Check Kendaraan", by its type.
+        /// </summary>
+        private void tbl_notatbg_Click(object sender, EventArgs e)
+        {
+            PrintDocument pdoc = new PrintDocument();
+            string jenis = tabel_timbang_keluar.CurrentRow.Cells["jenis_transaksi"].Value.ToString();
+            if (jenis == "1")
+            {
+                pdoc.PrintPage += new PrintPageEventHandler(pd_PrintPageIn);
+            }
+            else if (jenis == "2")
+            {
+                pdoc.PrintPage += new PrintPageEventHandler(pd_PrintPageOut);
+            }
+            else
+            {
+                pdoc.PrintPage += new PrintPageEventHandler(pd_PrintPageLainnya);
+            }
+            pdoc.DefaultPageSettings.PaperSize = new PaperSize("Custom", 840, 640);
+            pdoc.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+            pdoc.Print();
         }
     }
 }

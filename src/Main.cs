@@ -827,10 +827,11 @@ namespace TIMBANGAN
         private void openPort()
         {
             _serialPort = new SerialPort("COM1", 9600, Parity.None, 8, StopBits.One);
+            components.Add(_serialPort);
             try
             {
                 _serialPort.Open();
-                Timer timerTimbangan = new Timer();
+                Timer timerTimbangan = new Timer(components);
                 timerTimbangan.Interval = 200;
                 timerTimbangan.Tick += new EventHandler(bacaTimbangan);
                 timerTimbangan.Start();

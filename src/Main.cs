@@ -335,12 +335,12 @@ namespace TIMBANGAN
             catch (SqlException sql)
             {
                 MessageBox.Show("Koneksi Gagal Ke SQL Server : " + sql.Message);
-                Application.Exit();
+                Environment.Exit(1);
             }
             catch (OdbcException odbc)
             {
                 MessageBox.Show("Koneksi Gagal Ke Server Symix: " + odbc.Message);
-                Application.Exit();               
+                Environment.Exit(1);
             }
         }
 

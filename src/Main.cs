@@ -897,19 +897,8 @@ namespace TIMBANGAN
             }
             e.Handled = true;
 
-            DataTable dt = new DataTable();
-            using (SqlConnection conn = konn.GetConn())
-            {
-                conn.Open();
-                string sql = "SELECT id_timbang, jenis_transaksi, no_tiket, kode_vencust, nama_vencust, kode_barang, kode_transporter, nama_transporter, sopir, kode_asal, ket_tb, harga_dasar, kp_sopir, tambahan_kp, harga_tambahan, gross_price, net_price, rendemen, rafaksi, bonggol, busuk, kotor, muda, timbang1, kode_tipeangkut, kode_jenis_singkong, type_rafaksi, kode_lahan FROM tbl_timbang WHERE no_plat=@plat AND status_timbang=@status_timbang ORDER BY id_timbang";
-                using (SqlCommand cmd = new SqlCommand(sql, conn))
-                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                {
-                    cmd.Parameters.AddWithValue("@plat", txt_plat.Text.Trim());
-                    cmd.Parameters.AddWithValue("@status_timbang", "1");
-                    da.Fill(dt);
-                }
-            }
+            string sql = "SELECT id_timbang, jenis_transaksi, no_tiket, kode_vencust, nama_vencust, kode_barang, kode_transporter, nama_transporter, sopir, kode_asal, ket_tb, harga_dasar, kp_sopir, tambahan_kp, harga_tambahan, gross_price, net_price, rendemen, rafaksi, bonggol, busuk, kotor, muda, timbang1, kode_tipeangkut, kode_jenis_singkong, type_rafaksi, kode_lahan FROM tbl_timbang WHERE no_plat=@plat AND status_timbang=@status_timbang ORDER BY id_timbang";
+            DataTable dt = bacaData(sql, "@plat", txt_plat.Text.Trim(), "@status_timbang", "1");
 
             if (dt.Rows.Count > 0)
             {
@@ -953,22 +942,11 @@ namespace TIMBANGAN
                     txt_muda.Text = r["muda"].ToString();
 
                     // The land area of the first weighing is the vendor's latest land-area row.
-                    using (SqlConnection conn = konn.GetConn())
+                    string sqlLahan = "SELECT luas_lahan, lahan_siap_panen FROM tbl_cfg_luaslahan WHERE kode_vencust=@kode_vencust ORDER BY id_luaslahan";
+                    foreach (DataRow lahan in bacaData(sqlLahan, "@kode_vencust", txt_kodevendor.Text).Rows)
                     {
-                        conn.Open();
-                        string sqlLahan = "SELECT luas_lahan, lahan_siap_panen FROM tbl_cfg_luaslahan WHERE kode_vencust=@kode_vencust ORDER BY id_luaslahan";
-                        using (SqlCommand cmd = new SqlCommand(sqlLahan, conn))
-                        {
-                            cmd.Parameters.AddWithValue("@kode_vencust", txt_kodevendor.Text);
-                            using (SqlDataReader rdr = cmd.ExecuteReader())
-                            {
-                                while (rdr.Read())
-                                {
-                                    textLuasLahan.Text = rdr["luas_lahan"].ToString();
-                                    textSiapPanen.Text = rdr["lahan_siap_panen"].ToString();
-                                }
-                            }
-                        }
+                        textLuasLahan.Text = lahan["luas_lahan"].ToString();
+                        textSiapPanen.Text = lahan["lahan_siap_panen"].ToString();
                     }
                 }
                 else if (r["jenis_transaksi"].ToString() == "2")
@@ -1015,6 +993,28 @@ namespace TIMBANGAN
         }
 
         /// <summary>
+        /// Reads rows of the plant database; the parameters come as name and value pairs.
+        /// </summary>
+        private DataTable bacaData(string sql, params string[] namaNilai)
+        {
+            DataTable dt = new DataTable();
+            using (SqlConnection conn = konn.GetConn())
+            {
+                conn.Open();
+                using (SqlCommand cmd = new SqlCommand(sql, conn))
+                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                {
+                    for (int i = 0; i < namaNilai.Length; i += 2)
+                    {
+                        cmd.Parameters.AddWithValue(namaNilai[i], namaNilai[i + 1]);
+                    }
+                    da.Fill(dt);
+                }
+            }
+            return dt;
+        }
+
+        /// <summary>
         /// Returns the address name of a Symix vendor, or "" when the vendor is not found.
         /// </summary>
         public string namaVendor(string kodeVendor)
@@ -1058,18 +1058,7 @@ namespace TIMBANGAN
         /// </summary>
         public void interfaceSymix(string id_timbang)
         {
-            DataTable dt = new DataTable();
-            using (SqlConnection conn = konn.GetConn())
-            {
-                conn.Open();
-                string sql = "SELECT no_tiket, no_plat, jenis_transaksi, kode_vencust, kode_barang, netto, tanggal2 FROM tbl_timbang WHERE id_timbang=@id_timbang";
-                using (SqlCommand cmd = new SqlCommand(sql, conn))
-                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                {
-                    cmd.Parameters.AddWithValue("@id_timbang", id_timbang);
-                    da.Fill(dt);
-                }
-            }
+            DataTable dt = bacaData("SELECT no_tiket, no_plat, jenis_transaksi, kode_vencust, kode_barang, netto, tanggal2 FROM tbl_timbang WHERE id_timbang=@id_timbang", "@id_timbang", id_timbang);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -1198,19 +1187,8 @@ namespace TIMBANGAN
             }
             else if (tabControl1.SelectedTab == tabPage6)
             {
-                DataTable dt = new DataTable();
-                using (SqlConnection conn = konn.GetConn())
-                {
-                    conn.Open();
-                    string sql = "SELECT id_timbang, no_tiket, no_plat, jenis_transaksi, nama_vencust, nama_barang, timbang1, timbang2, netto, tanggal2 FROM tbl_timbang WHERE status_timbang=@status_timbang ORDER BY id_timbang DESC";
-                    using (SqlCommand cmd = new SqlCommand(sql, conn))
-                    using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                    {
-                        cmd.Parameters.AddWithValue("@status_timbang", "2");
-                        da.Fill(dt);
-                    }
-                }
-                tabel_timbang_keluar.DataSource = dt;
+                string sql = "SELECT id_timbang, no_tiket, no_plat, jenis_transaksi, nama_vencust, nama_barang, timbang1, timbang2, netto, tanggal2 FROM tbl_timbang WHERE status_timbang=@status_timbang ORDER BY id_timbang DESC";
+                tabel_timbang_keluar.DataSource = bacaData(sql, "@status_timbang", "2");
             }
         }
 

@@ -904,7 +904,6 @@ namespace TIMBANGAN
             {
                 DataRow r = dt.Rows[dt.Rows.Count - 1];
                 txt_mobilbaru.Text = "";
-                gb_supplier.Visible = false;
                 txt_id_timbang.Text = r["id_timbang"].ToString();
                 txt_status.Text = "1";
                 txt_nonota.Text = r["no_tiket"].ToString();
@@ -969,6 +968,7 @@ namespace TIMBANGAN
                     txt_sopirlain.Text = r["sopir"].ToString();
                     txt_ketlain.Text = r["ket_tb"].ToString();
                 }
+                rb_transaksi_CheckedChanged(this, EventArgs.Empty);
                 return;
             }
 
@@ -978,18 +978,8 @@ namespace TIMBANGAN
             }
             txt_kodevendor.Text = "";
             getVendor();
-            if (txt_kodevendor.Text == "")
-            {
-                txt_mobilbaru.Text = "1";
-                gb_vendor.Visible = false;
-                gb_supplier.Visible = true;
-            }
-            else
-            {
-                txt_mobilbaru.Text = "";
-                gb_supplier.Visible = false;
-                gb_vendor.Visible = true;
-            }
+            txt_mobilbaru.Text = txt_kodevendor.Text == "" ? "1" : "";
+            rb_transaksi_CheckedChanged(this, EventArgs.Empty);
         }
 
         /// <summary>

@@ -94,6 +94,11 @@ namespace TIMBANGAN.Tests
                 Assert.Equal("1", l.Text("txt_mobilbaru").Text);
                 Assert.True(l.Ctl<GroupBox>("gb_supplier").Visible);
                 Assert.False(l.Ctl<GroupBox>("gb_vendor").Visible);
+
+                l.Plat("BE1234AB");
+                Assert.Equal("", l.Text("txt_mobilbaru").Text);
+                Assert.True(l.Ctl<GroupBox>("gb_vendor").Visible);
+                Assert.False(l.Ctl<GroupBox>("gb_supplier").Visible);
             }
         }
 

@@ -173,7 +173,7 @@ namespace TIMBANGAN
             if (rb_inbound.Checked && rb_inbound.Checked && txt_rafaksi.Text == "" && txt_status.Text == "1")
             {
                 MessageBox.Show("% Rafaksi Harus Disi", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                txt_rendemen.Focus();
+                txt_rafaksi.Focus();
                 return;
             }
 
@@ -329,11 +329,6 @@ namespace TIMBANGAN
                 {
                     type_timbang = 1;
                     vmoney = 1;
-                    // Decimal.Parse throws FormatException on an empty land-area box. That
-                    // exception is not caught by the SqlException handlers below.
-                    luas_lahan = Decimal.Parse(textLuasLahan.Text);
-                    siap_panen = Decimal.Parse(textSiapPanen.Text);
-
                     kdvend = txt_kodevendor.Text.Trim();
                     nmvend = txt_vendor.Text.Trim();
                     kdtrans = txt_idtransport.Text.Trim();
@@ -540,6 +535,10 @@ namespace TIMBANGAN
 
                                         if (type_timbang == 1)
                                         {
+                                            // The land area is needed only here, so an empty box
+                                            // fails this save alone, through the catch below.
+                                            luas_lahan = Decimal.Parse(textLuasLahan.Text);
+                                            siap_panen = Decimal.Parse(textSiapPanen.Text);
                                             DateTime timenow = DateTime.Now;
                                             // The land-area entry is active for 30 days from now.
                                             // Each inbound first weighing adds a new row.
@@ -570,11 +569,11 @@ namespace TIMBANGAN
                                     }
                                     catch (Exception exs)
                                     {
-                                        // A failure in either insert is reported but not rethrown.
-                                        // The code then goes on to the vehicle registration and
-                                        // the form reset as if the save had worked.
+                                        // A failure in either insert is reported, and the
+                                        // vehicle registration and the form reset are skipped.
                                         trans.Rollback();
                                         MessageBox.Show("Timbang I Gagal Disimpan : " + exs.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        return;
                                     }
                                 }
 
@@ -582,9 +581,8 @@ namespace TIMBANGAN
                                 if (txt_mobilbaru.Text == "1")
                                 {
                                     // The new vehicle is written to the ERP through ODBC outside
-                                    // the SQL transaction. It runs even if the weighing insert was
-                                    // rolled back, and a failure here is only shown and does not
-                                    // undo the weighing.
+                                    // the SQL transaction, after the weighing is committed. A
+                                    // failure here is only shown and does not undo the weighing.
                                     string ket_mobil = "Mobil " + nmvend;
                                     using (IDbConnection conn1 = new OdbcConnection(connectionString))
                                     {
@@ -618,6 +616,7 @@ namespace TIMBANGAN
                         catch (SqlException ex)
                         {
                             MessageBox.Show(ex.ToString());
+                            return;
                         }
                     }
                     else
@@ -793,11 +792,13 @@ namespace TIMBANGAN
                         {
                             MessageBox.Show("Inputan Salah, Silahkan Periksa Kembali");
                             MessageBox.Show(ex.ToString());
+                            return;
                         }
                     }
-                    // The form is reset for the same transaction type after the save, including
-                    // after a reported failure. Each branch shows only the group boxes for that
-                    // type and moves the active panel to a fixed position.
+                    // The form is reset for the same transaction type after a successful save. A
+                    // reported failure returns above and keeps the input for a retry. Each branch
+                    // shows only the group boxes for that type and moves the active panel to a
+                    // fixed position.
                     if (type_timbang == 1)
                     {
                         // RESET DASHBOARD IN

@@ -137,21 +137,25 @@ namespace TIMBANGAN
                         SolidBrush sb = new SolidBrush(Color.Black);
 
                         // The drawing is wrapped so that an error while reading a column or
-                        // loading a logo ends the page quietly instead of raising an error out of
-                        // the print handler.
+                        // loading a logo ends the page with a message instead of raising an error
+                        // out of the print handler.
                         try
                         {
 
                             // The logos are loaded from fixed paths on drive C each time a page is
                             // printed. A missing file throws and stops the drawing at this point.
-                            Image img = Image.FromFile("C:\\spl.jpg");
-                            ev.Graphics.DrawImage(img, 15, 25, 52, 72);
+                            using (Image img = Image.FromFile("C:\\spl.jpg"))
+                            {
+                                ev.Graphics.DrawImage(img, 15, 25, 52, 72);
+                            }
 
                             ev.Graphics.DrawString("PT. SENTOSA PANGAN LESTARI", fontBoldBig2, sb, 70, 35);
                             ev.Graphics.DrawString("Kota Contoh - Kabupaten Contoh", fontBoldBig3, sb, 70, 60);
 
-                            Image img1 = Image.FromFile("C:\\hgp.jpg");
-                            ev.Graphics.DrawImage(img1, 694, 30, 108, 64);
+                            using (Image img1 = Image.FromFile("C:\\hgp.jpg"))
+                            {
+                                ev.Graphics.DrawImage(img1, 694, 30, 108, 64);
+                            }
 
                             // The title is centred across the full page width by the
                             // centre-aligned format created at the top of the method.
@@ -217,8 +221,9 @@ namespace TIMBANGAN
                             myPen.Dispose();
 
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Nota Gagal Dicetak : " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -336,14 +341,18 @@ namespace TIMBANGAN
                             }
                             else
                             {
-                                Image img = Image.FromFile("C:\\spl.jpg");
-                                ev.Graphics.DrawImage(img, 15, 25, 52, 72);
+                                using (Image img = Image.FromFile("C:\\spl.jpg"))
+                                {
+                                    ev.Graphics.DrawImage(img, 15, 25, 52, 72);
+                                }
 
                                 ev.Graphics.DrawString("PT. SENTOSA PANGAN LESTARI", fontBoldBig2, sb, 70, 35);
                                 ev.Graphics.DrawString("Kota Contoh - Kabupaten Contoh", fontBoldBig3, sb, 70, 60);
 
-                                Image img1 = Image.FromFile("C:\\hgp.jpg");
-                                ev.Graphics.DrawImage(img1, 694, 30, 108, 64);
+                                using (Image img1 = Image.FromFile("C:\\hgp.jpg"))
+                                {
+                                    ev.Graphics.DrawImage(img1, 694, 30, 108, 64);
+                                }
 
                                 ev.Graphics.DrawString("NOTA TIMBANG", fontBoldBig, sb, 318, 115);
                             }
@@ -446,8 +455,9 @@ namespace TIMBANGAN
                             myPen.Dispose();
 
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Nota Gagal Dicetak : " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -581,8 +591,9 @@ namespace TIMBANGAN
                             myPen.Dispose();
 
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Nota Gagal Dicetak : " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -686,8 +697,9 @@ namespace TIMBANGAN
 
                             myPen.Dispose();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Nota Gagal Dicetak : " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }

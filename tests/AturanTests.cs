@@ -67,19 +67,21 @@ namespace TIMBANGAN.Tests
         }
 
         [Fact]
-        public void FirstWeighing_WhoseLandAreaRowFails_IsRolledBackWhole()
+        public void FirstWeighing_WithAnEmptyLandArea_IsRolledBackWhole_AndKeepsTheForm()
         {
-            string tiket = Layar.Unik("TG");
+            string plat = Layar.Unik("BG");
             using (var l = new Layar())
             {
-                l.Plat("BE1234AB");
-                l.Isi("txt_nonota", tiket, "cb_kebun", "K01", "cb_jenis_singkong", "1", "txt_baseprice", "1200", "txt_kpsopir", "0", "txt_tambahankp", "0",
-                    "textLuasLahan", "99999999999999999999", "textSiapPanen", "1");
+                l.Plat(plat);
+                l.Isi("cb_supplier", "T000103", "cb_kendsupplier", "PKP", "txt_sopirsupplier", "ANTO", "cb_kebunsupplier", "K02", "cb_jenis_singkongsupplier", "2", "txt_baseprice", "1200", "txt_kpsopir", "0", "txt_tambahankp", "0");
                 l.Timbang(11000, "txt_timbang1");
                 l.Klik("tblSimpan");
                 Assert.StartsWith("Timbang I Gagal Disimpan : ", l.Pesan[1]);
+                Assert.Equal(plat, l.Text("txt_plat").Text);
+                Assert.Equal("1", l.Text("txt_mobilbaru").Text);
             }
-            Assert.Equal(0, Layar.Sql("SELECT * FROM tbl_timbang WHERE no_tiket=@p0", tiket).Rows.Count);
+            Assert.Equal(0, Layar.Sql("SELECT * FROM tbl_timbang WHERE no_plat=@p0", plat).Rows.Count);
+            Assert.Equal(0, Layar.Symix("SELECT * FROM pub.\"zmbl-vend\" WHERE \"no-mobil\" = ?", plat).Rows.Count);
         }
     }
 }

@@ -187,7 +187,7 @@ namespace TIMBANGAN.Tests
                 Assert.True(l.Ctl<RadioButton>("rb_kemitraan").Checked);
                 Assert.Equal("SKS-02", l.Combo("cb_lahan").SelectedValue);
                 l.Timbang(3000, "txt_timbang2");
-                l.Isi("txt_rendemen", "20", "txt_netprice", "900");
+                l.Isi("txt_rendemen", "20", "txt_netprice", "900", "textLuasLahan", "");
                 l.Cek("rb_statustolak");
                 l.Jawab = t => t.StartsWith("Timbang II") ? DialogResult.No : t.EndsWith("?") ? DialogResult.Yes : DialogResult.OK;
                 l.Klik("tblSimpan");

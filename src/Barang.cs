@@ -13,7 +13,7 @@ namespace TIMBANGAN
         /// </summary>
         Koneksi konn = new Koneksi();
         DataTable tabel;
-        public DataTable tampilKategori()
+        public DataTable tampilBarang()
         {
             try
             {

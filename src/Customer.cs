@@ -22,9 +22,9 @@ namespace TIMBANGAN
                 sqlConnection.Open();
                 string sql = "select kd_customer AS KodeCustomer, nama_customer AS Nama, alamat AS Alamat, kota AS Kota, telepon AS Telp, fac AS FAC, pic AS PIC, id_customer AS ID from tbl_customer order by id_customer DESC";
                 tabel = new DataTable();
-                SqlCommand pgsql = new SqlCommand(sql, sqlConnection);
-                SqlDataAdapter adpt = new SqlDataAdapter(pgsql);
-                pgsql.ExecuteNonQuery();
+                SqlCommand sqlCommand = new SqlCommand(sql, sqlConnection);
+                SqlDataAdapter adpt = new SqlDataAdapter(sqlCommand);
+                sqlCommand.ExecuteNonQuery();
                 adpt.Fill(tabel);
             }
             catch (SqlException ex)

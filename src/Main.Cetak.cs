@@ -18,7 +18,7 @@ namespace TIMBANGAN
         {
             string id_timbang = "", status_terima = "", type_rafaksi = "", kode_lahan = "";
             int timbang1 = 0, timbang2 = 0, netto = 0,
-            hasil_rafaksi = 0, potongan = 0, harga_dasar = 0, harga_tambahan = 0, harga_total = 0, tambahan_kp = 0, total_kpsopir = 0;
+            hasil_rafaksi = 0, potongan = 0, harga_dasar = 0, harga_tambahan = 0, kp_sopir = 0, tambahan_kp = 0, total_kpsopir = 0;
             float total_rafaksi = 0f;
 
             StringFormat format = new StringFormat();
@@ -116,12 +116,12 @@ namespace TIMBANGAN
                             // harga_dasar column.
                             harga_dasar = Convert.ToInt32(reader["gross_price"]);
                             harga_tambahan = Convert.ToInt32(reader["harga_tambahan"]);
-                            harga_total = Convert.ToInt32(reader["kp_sopir"]);
+                            kp_sopir = Convert.ToInt32(reader["kp_sopir"]);
                             tambahan_kp = Convert.ToInt32(reader["tambahan_kp"]);
 
                             // The printed KP amount is the stored driver fee plus its addition.
                             // For example, kp_sopir 50,000 plus tambahan_kp 10,000 gives 60,000.
-                            total_kpsopir = harga_total + tambahan_kp;
+                            total_kpsopir = kp_sopir + tambahan_kp;
 
                             // potongan has already been computed from the deduction above, so
                             // assigning net_price here leaves the printed net weight unchanged.

@@ -276,15 +276,15 @@ namespace TIMBANGAN
                 float jumlahrafaksi = 0f;
                 // The defaults vcat "S" and "Mobil Sendiri" stay in place for inbound and other
                 // loads. Only the outbound path replaces them from cb_tipeangkut.
-                string vcat = "S", nmtipeangkut = "Mobil Sendiri", tgl = "0", statusinterface = "0", vendcat = "", type_rafaksi = "", kdlahan = "";
-                string noNota = "", plat = "", passWd = "", gabook = "";
+                string vcat = "S", nmtipeangkut = "Mobil Sendiri", statusTerima = "0", statusinterface = "0", vendcat = "", type_rafaksi = "", kdlahan = "";
+                string noNota = "", plat = "", idLogin = "", loginRafaksi = "";
 
                 noNota = txt_nonota.Text.Trim();
                 plat = txt_plat.Text.Trim();
-                passWd = txt_opr.Text.Trim();
+                idLogin = txt_opr.Text.Trim();
                 // The operator text is stored both as id_login and as login_rafaksi, so the user
                 // who enters the deductions is recorded as the same operator.
-                gabook = passWd;
+                loginRafaksi = idLogin;
 
 
                 // An empty txt_status means this is the first weighing. Only timbang1 and its time
@@ -317,11 +317,11 @@ namespace TIMBANGAN
                     // already blocks that case, but outbound and other loads store "2" here.
                     if (rb_statusterima.Checked)
                     {
-                        tgl = "1";
+                        statusTerima = "1";
                     }
                     else
                     {
-                        tgl = "2";
+                        statusTerima = "2";
                     }
                 }
 
@@ -475,7 +475,7 @@ namespace TIMBANGAN
                                 // and VALUES, and this still parses in SQL Server. Every value
                                 // goes in as a string parameter, so the column types convert them.
                                 string sqlplus = "INSERT INTO tbl_timbang (jenis_transaksi, no_tiket, no_plat, kode_vencust, nama_vencust, kode_barang, nama_barang, kode_transporter, nama_transporter, sopir, kode_asal, nama_asal, desa, ket_tb, harga_dasar, kp_sopir, tambahan_kp, net_price, rendemen, rafaksi, bonggol, busuk, kotor, muda, total_rafaksi, timbang1, timbang2, netto, tanggal1, tanggal2, tanggal, status_timbang, status_terima, kode_tipeangkut, nama_tipeangkut, status_interface, id_login, kode_jenis_singkong, nama_jenis_singkong, type_rafaksi, kode_lahan, harga_tambahan, gross_price,unit_validated)" +
-                                                "VALUES(@type_timbang,@noNota,@plat,@kdvend,@nmvend,@kdbarang,@nmbarang,@kdtrans,@nmtrans,@sopir,@kdasal,@nmasal,@desa,@ket,@basprice,@kpsopir,@tmbhnkp,@hrgnet,@rendemen,@rafaksi,@bonggol,@busuk,@kotor,@muda,@jumlahrafaksi,@timb1,@timb2,@netto,@jam,@nowdate,@tanggal,@status_timbang,@tgl,@vcat,@nmtipeangkut,@statusinterface,@passWd,@kdjenis,@nmjenis,@type_rafaksi,@kdlahan,@hrgtambahan,@totalharga,@vmoney)";
+                                                "VALUES(@type_timbang,@noNota,@plat,@kdvend,@nmvend,@kdbarang,@nmbarang,@kdtrans,@nmtrans,@sopir,@kdasal,@nmasal,@desa,@ket,@basprice,@kpsopir,@tmbhnkp,@hrgnet,@rendemen,@rafaksi,@bonggol,@busuk,@kotor,@muda,@jumlahrafaksi,@timb1,@timb2,@netto,@jam,@nowdate,@tanggal,@status_timbang,@statusTerima,@vcat,@nmtipeangkut,@statusinterface,@idLogin,@kdjenis,@nmjenis,@type_rafaksi,@kdlahan,@hrgtambahan,@totalharga,@vmoney)";
 
                                 // The weighing row and, for inbound loads, the land-area row are
                                 // committed together, so neither is saved without the other.
@@ -517,11 +517,11 @@ namespace TIMBANGAN
                                             oCmd.Parameters.AddWithValue("@nowdate", nowdate);
                                             oCmd.Parameters.AddWithValue("@tanggal", tanggal);
                                             oCmd.Parameters.AddWithValue("@status_timbang", status_timbang);
-                                            oCmd.Parameters.AddWithValue("@tgl", tgl);
+                                            oCmd.Parameters.AddWithValue("@statusTerima", statusTerima);
                                             oCmd.Parameters.AddWithValue("@vcat", vcat);
                                             oCmd.Parameters.AddWithValue("@nmtipeangkut", nmtipeangkut);
                                             oCmd.Parameters.AddWithValue("@statusinterface", statusinterface);
-                                            oCmd.Parameters.AddWithValue("@passWd", passWd);
+                                            oCmd.Parameters.AddWithValue("@idLogin", idLogin);
                                             oCmd.Parameters.AddWithValue("@kdjenis", kdjenis);
                                             oCmd.Parameters.AddWithValue("@nmjenis", nmjenis);
                                             oCmd.Parameters.AddWithValue("@type_rafaksi", type_rafaksi);
@@ -653,13 +653,13 @@ namespace TIMBANGAN
                                     }
                                 }
                                 //  UPDATE TIMBANG IN
-                                sqlupdate = "UPDATE tbl_timbang SET status_timbang=@status_timbang, tanggal2=@nowdate, timbang2=@timb2, netto=@netto, kode_asal=@kdasal, nama_asal=@nmasal, desa=@desa, ket_tb=@ket, kode_barang=@kdbarang, nama_barang=@nmbarang, kp_sopir=@kpsopir, tambahan_kp=@tmbhnkp, net_price=@netprice, rendemen=@rendemen, rafaksi=@rafaksi, bonggol=@bonggol, busuk=@busuk, kotor=@kotor, muda=@muda, total_rafaksi=@jumlahrafaksi, id_login=@passWd, login_rafaksi=@gabook, status_terima=@tgl, vendor_category=@vendcat, harga_tambahan=@hargatambahan, gross_price=@grossprice WHERE id_timbang=@id_timbang";
+                                sqlupdate = "UPDATE tbl_timbang SET status_timbang=@status_timbang, tanggal2=@nowdate, timbang2=@timb2, netto=@netto, kode_asal=@kdasal, nama_asal=@nmasal, desa=@desa, ket_tb=@ket, kode_barang=@kdbarang, nama_barang=@nmbarang, kp_sopir=@kpsopir, tambahan_kp=@tmbhnkp, net_price=@netprice, rendemen=@rendemen, rafaksi=@rafaksi, bonggol=@bonggol, busuk=@busuk, kotor=@kotor, muda=@muda, total_rafaksi=@jumlahrafaksi, id_login=@idLogin, login_rafaksi=@loginRafaksi, status_terima=@statusTerima, vendor_category=@vendcat, harga_tambahan=@hargatambahan, gross_price=@grossprice WHERE id_timbang=@id_timbang";
                             }
                             else if (type_timbang == 2) // OUTBOUND
                             {
                                 // The outbound and other updates use @opr, read straight from the
                                 // box without trimming, while the inbound update uses the trimmed
-                                // @passWd.
+                                // @idLogin.
                                 sqlupdate = "UPDATE tbl_timbang SET status_timbang=@status_timbang, tanggal2=@nowdate, timbang2=@timb2, netto=@netto, kode_barang=@kdbarang, nama_barang=@nmbarang, kode_vencust=@kdvend, nama_vencust=@nmvend, kode_tipeangkut=@vcat, nama_tipeangkut=@nmtipeangkut, kode_transporter=@kdtrans, nama_transporter=@nmtrans, sopir=@sopir, kode_asal=@kdasal, nama_asal=@nmasal, ket_tb=@ket, id_login=@opr WHERE id_timbang=@id_timbang";
                             }
                             else
@@ -694,9 +694,9 @@ namespace TIMBANGAN
                                     oCmd.Parameters.AddWithValue("@kotor", kotor);
                                     oCmd.Parameters.AddWithValue("@muda", muda);
                                     oCmd.Parameters.AddWithValue("@jumlahrafaksi", jumlahrafaksi.ToString());
-                                    oCmd.Parameters.AddWithValue("@passWd", passWd);
-                                    oCmd.Parameters.AddWithValue("@gabook", gabook);
-                                    oCmd.Parameters.AddWithValue("@tgl", tgl);
+                                    oCmd.Parameters.AddWithValue("@idLogin", idLogin);
+                                    oCmd.Parameters.AddWithValue("@loginRafaksi", loginRafaksi);
+                                    oCmd.Parameters.AddWithValue("@statusTerima", statusTerima);
                                     oCmd.Parameters.AddWithValue("@vendcat", vendcat);
                                     oCmd.Parameters.AddWithValue("@hargatambahan", hargatambahan);
                                     oCmd.Parameters.AddWithValue("@grossprice", grossprice);
@@ -723,7 +723,7 @@ namespace TIMBANGAN
                                 if (type_timbang == 1)
                                 {
 
-                                    if(tgl=="1")
+                                    if(statusTerima=="1")
                                     {
                                         interfaceSymix(txt_id_timbang.Text);
                                     }

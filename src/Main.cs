@@ -1172,7 +1172,7 @@ namespace TIMBANGAN
             if (tabControl1.SelectedTab == tabPage2)
             {
                 Barang barang = new Barang();
-                tabel_barang.DataSource = barang.tampilKategori();
+                tabel_barang.DataSource = barang.tampilBarang();
                 txt_id_barang.Text = barang.noBarang();
             }
             else if (tabControl1.SelectedTab == tabPage6)

@@ -128,8 +128,6 @@ namespace TIMBANGAN
                             hasil_rafaksi = Convert.ToInt32(reader["net_price"]);
                         }
                         Font font1 = new Font("Arial", 13, FontStyle.Regular);
-                        Font fontBold = new Font("Arial", 15, FontStyle.Bold);
-                        Font fontBoldIn = new Font("Arial", 12, FontStyle.Bold);
                         Font fontBoldBig = new Font("Arial", 18, FontStyle.Bold);
                         Font fontBoldBig2 = new Font("Arial", 16, FontStyle.Bold);
                         Font fontBoldBig3 = new Font("Arial", 13, FontStyle.Bold);
@@ -187,24 +185,13 @@ namespace TIMBANGAN
 
                             ev.Graphics.DrawString("Status Penerimaan", fontBoldBig4, sb, 480, 204);
                             ev.Graphics.DrawString(":", fontBoldBig4, sb, 650, 204);
-                            if(reader["status_terima"].ToString()=="1")
-                            {
-                                ev.Graphics.DrawString(status_terima, fontBoldBig4, sb, 665, 204);
-                            }
-                            else
-                            {
-                                ev.Graphics.DrawString(status_terima, fontBoldBig4, sb, 665, 204);
-                            }
-
-                            Pen myPen = new Pen(Color.Black, 3);
-
-                            StringFormat my_string_format = new StringFormat(StringFormatFlags.DirectionRightToLeft);
+                            ev.Graphics.DrawString(status_terima, fontBoldBig4, sb, 665, 204);
 
                             ev.Graphics.DrawString("Netto", fontBoldBig4, sb, 15, 261);
                             ev.Graphics.DrawString(":", fontBoldBig4, sb, 145, 261);
                             // The is-IS culture groups thousands with a period, so 7000 prints as
                             // "7.000", matching the local way of writing numbers.
-                            ev.Graphics.DrawString((potongan).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 160, 261);
+                            ev.Graphics.DrawString(potongan.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 160, 261);
                             ev.Graphics.DrawString("KG", fontBoldBig4, sb, 230, 261);
 
                             ev.Graphics.DrawString("KP Singkong", fontBoldBig4, sb, 15, 283);
@@ -217,9 +204,6 @@ namespace TIMBANGAN
 
                             ev.Graphics.DrawString("Sopir", fontBoldBig4, sb, 510, 305);
                             ev.Graphics.DrawString(reader["sopir"].ToString(), fontBoldBig4, sb, 510, 385);
-
-                            myPen.Dispose();
-
                         }
                         catch (Exception ex)
                         {
@@ -323,8 +307,6 @@ namespace TIMBANGAN
                             Convert.ToInt32(reader["net_price"]);
                         }
                         Font font1 = new Font("Arial", 13, FontStyle.Regular);
-                        Font fontBold = new Font("Arial", 15, FontStyle.Bold);
-                        Font fontBoldIn = new Font("Arial", 12, FontStyle.Bold);
                         Font fontBoldBig = new Font("Arial", 18, FontStyle.Bold);
                         Font fontBoldBig2 = new Font("Arial", 16, FontStyle.Bold);
                         Font fontBoldBig3 = new Font("Arial", 13, FontStyle.Bold);
@@ -383,14 +365,7 @@ namespace TIMBANGAN
 
                             ev.Graphics.DrawString("Status Penerimaan", fontBoldBig4, sb, 480, 204);
                             ev.Graphics.DrawString(":", fontBoldBig4, sb, 650, 204);
-                            if(reader["status_terima"].ToString()=="1")
-                            {
-                                ev.Graphics.DrawString(status_terima, fontBoldBig4, sb, 665, 204);
-                            }
-                            else
-                            {
-                                ev.Graphics.DrawString(status_terima, fontBoldBig4, sb, 665, 204);
-                            }
+                            ev.Graphics.DrawString(status_terima, fontBoldBig4, sb, 665, 204);
 
                             Pen myPen = new Pen(Color.Black, 3);
                             // This line separates the header block from the weights. Its y value
@@ -410,29 +385,29 @@ namespace TIMBANGAN
                             // here.
                             ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal1"]).ToString("dd-MM-yyyy HH:mm"), fontBoldBig4, sb, 160, 261);
                             ev.Graphics.DrawString("//", fontBoldBig4, sb, 320, 261);
-                            ev.Graphics.DrawString((timbang1).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 261, my_string_format);
+                            ev.Graphics.DrawString(timbang1.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 261, my_string_format);
                             ev.Graphics.DrawString("KG", fontBoldBig4, sb, 405, 261);
 
                             ev.Graphics.DrawString("Timbang II", fontBoldBig4, sb, 15, 283);
                             ev.Graphics.DrawString(":", font1, sb, 145, 283);
                             ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal2"]).ToString("dd-MM-yyyy HH:mm"), fontBoldBig4, sb, 160, 283);
                             ev.Graphics.DrawString("//", fontBoldBig4, sb, 320, 283);
-                            ev.Graphics.DrawString((timbang2).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 283, my_string_format);
+                            ev.Graphics.DrawString(timbang2.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 283, my_string_format);
                             ev.Graphics.DrawString("KG", fontBoldBig4, sb, 405, 283);
 
                             ev.Graphics.DrawString("Berat Bersih", fontBoldBig4, sb, 15, 305);
                             ev.Graphics.DrawString(":", font1, sb, 145, 305);
-                            ev.Graphics.DrawString((netto).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 305, my_string_format);
+                            ev.Graphics.DrawString(netto.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 305, my_string_format);
                             ev.Graphics.DrawString("KG", fontBoldBig4, sb, 405, 305);
 
                             ev.Graphics.DrawString("Berat Rafaksi", fontBoldBig4, sb, 15, 327);
                             ev.Graphics.DrawString(":", fontBoldBig4, sb, 145, 327);
-                            ev.Graphics.DrawString((hasil_rafaksi).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 327, my_string_format);
+                            ev.Graphics.DrawString(hasil_rafaksi.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 327, my_string_format);
                             ev.Graphics.DrawString("KG", fontBoldBig4, sb, 405, 327);                            
 
                             ev.Graphics.DrawString("Netto", fontBoldBig4, sb, 15, 349);
                             ev.Graphics.DrawString(":", fontBoldBig4, sb, 145, 349);
-                            ev.Graphics.DrawString((potongan).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 349, my_string_format);
+                            ev.Graphics.DrawString(potongan.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 400, 349, my_string_format);
                             ev.Graphics.DrawString("KG", fontBoldBig4, sb, 405, 349);
 
                             ev.Graphics.DrawString("Harga Dasar", fontBoldBig4, sb, 15, 393);
@@ -440,7 +415,7 @@ namespace TIMBANGAN
                             ev.Graphics.DrawString("Rp.", fontBoldBig4, sb, 160, 393);
                             // The price is right-aligned at x = 255, so it sits after the "Rp."
                             // label at 160 whatever its length.
-                            ev.Graphics.DrawString((harga_total).ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 255, 393, my_string_format);
+                            ev.Graphics.DrawString(harga_total.ToString("N0", new CultureInfo("is-IS")), fontBoldBig4, sb, 255, 393, my_string_format);
 
                             ev.Graphics.DrawLine(myPen, 15,418,800,418);
                             
@@ -503,11 +478,6 @@ namespace TIMBANGAN
                             netto = Convert.ToInt32(reader["netto"]);
                         }
                         Font font1 = new Font("Arial", 13, FontStyle.Regular);
-                        Font fontBold = new Font("Arial", 15, FontStyle.Bold);
-                        Font fontBoldIn = new Font("Arial", 12, FontStyle.Bold);
-                        Font fontBoldBig = new Font("Arial", 18, FontStyle.Bold);
-                        Font fontBoldBig2 = new Font("Arial", 16, FontStyle.Bold);
-                        Font fontBoldBig3 = new Font("Arial", 13, FontStyle.Bold);
                         SolidBrush sb = new SolidBrush(Color.Black);
                         try
                         {
@@ -562,19 +532,19 @@ namespace TIMBANGAN
                             ev.Graphics.DrawString("//", font1, sb, 320, 281);
                             // As on the inbound note, the numbers end at x = 400 and "KG" follows
                             // at 405, so the weight columns line up.
-                            ev.Graphics.DrawString((timbang1).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 281, my_string_format);
+                            ev.Graphics.DrawString(timbang1.ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 281, my_string_format);
                             ev.Graphics.DrawString("KG", font1, sb, 405, 281);
 
                             ev.Graphics.DrawString("Timbang II", font1, sb, 15, 306);
                             ev.Graphics.DrawString(":", font1, sb, 145, 306);
                             ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal2"]).ToString("dd-MM-yyyy HH:mm"), font1, sb, 160, 306);
                             ev.Graphics.DrawString("//", font1, sb, 320, 306);
-                            ev.Graphics.DrawString((timbang2).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 306, my_string_format);
+                            ev.Graphics.DrawString(timbang2.ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 306, my_string_format);
                             ev.Graphics.DrawString("KG", font1, sb, 405, 306);
 
                             ev.Graphics.DrawString("Netto", font1, sb, 15, 331);
                             ev.Graphics.DrawString(":", font1, sb, 145, 331);
-                            ev.Graphics.DrawString((netto).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 331, my_string_format);
+                            ev.Graphics.DrawString(netto.ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 331, my_string_format);
                             ev.Graphics.DrawString("KG", font1, sb, 405, 331);
 
                             // The closing line sits below the net weight row. The operator and
@@ -672,19 +642,19 @@ namespace TIMBANGAN
                             ev.Graphics.DrawString(":", font1, sb, 145, 281);
                             ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal1"]).ToString("dd-MM-yyyy HH:mm"), font1, sb, 160, 281);
                             ev.Graphics.DrawString("//", font1, sb, 320, 281);
-                            ev.Graphics.DrawString((timbang1).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 281, my_string_format);
+                            ev.Graphics.DrawString(timbang1.ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 281, my_string_format);
                             ev.Graphics.DrawString("KG", font1, sb, 405, 281);
 
                             ev.Graphics.DrawString("Timbang II", font1, sb, 15, 306);
                             ev.Graphics.DrawString(":", font1, sb, 145, 306);
                             ev.Graphics.DrawString(Convert.ToDateTime(reader["tanggal2"]).ToString("dd-MM-yyyy HH:mm"), font1, sb, 160, 306);
                             ev.Graphics.DrawString("//", font1, sb, 320, 306);
-                            ev.Graphics.DrawString((timbang2).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 306, my_string_format);
+                            ev.Graphics.DrawString(timbang2.ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 306, my_string_format);
                             ev.Graphics.DrawString("KG", font1, sb, 405, 306);
 
                             ev.Graphics.DrawString("Netto", font1, sb, 15, 331);
                             ev.Graphics.DrawString(":", font1, sb, 145, 331);
-                            ev.Graphics.DrawString((netto).ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 331, my_string_format);
+                            ev.Graphics.DrawString(netto.ToString("N0", new CultureInfo("is-IS")), font1, sb, 400, 331, my_string_format);
                             ev.Graphics.DrawString("KG", font1, sb, 405, 331);
 
                             ev.Graphics.DrawLine(myPen, 15, 364, 800, 364);

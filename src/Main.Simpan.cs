@@ -157,7 +157,7 @@ namespace TIMBANGAN
 
             // Rendemen and rafaksi are required only when txt_status is "1", which means the
             // second weighing. They are not yet known at the first weighing.
-            if (rb_inbound.Checked && rb_inbound.Checked)
+            if (rb_inbound.Checked)
             {
                 if (txt_rendemen.Text == "" || txt_rendemen.Text == "0")
                 {
@@ -170,7 +170,7 @@ namespace TIMBANGAN
                 }
             }
 
-            if (rb_inbound.Checked && rb_inbound.Checked && txt_rafaksi.Text == "" && txt_status.Text == "1")
+            if (rb_inbound.Checked && txt_rafaksi.Text == "" && txt_status.Text == "1")
             {
                 MessageBox.Show("% Rafaksi Harus Disi", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txt_rafaksi.Focus();
@@ -745,11 +745,8 @@ namespace TIMBANGAN
                                 // The custom paper size is 840 by 640 in hundredths of an inch,
                                 // about 8.4 by 6.4 inches, with no margins. The print handlers
                                 // draw for this fixed page.
-                                PaperSize ukuran = new PaperSize("Custom", 840, 640);
-                                pdoc.DefaultPageSettings.PaperSize = ukuran;
-                                PageSettings setting = new PageSettings();
-                                setting.Margins = new Margins(0, 0, 0, 0);
-                                pdoc.DefaultPageSettings.Margins = setting.Margins;
+                                pdoc.DefaultPageSettings.PaperSize = new PaperSize("Custom", 840, 640);
+                                pdoc.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
                                 pdoc.Print();
 
                                 if (type_timbang == 1)
@@ -759,11 +756,8 @@ namespace TIMBANGAN
                                     {
                                         PrintDocument pd = new PrintDocument();
                                         pd.PrintPage += new PrintPageEventHandler(pd_PrintPageKp);
-                                        PaperSize ukuranKP = new PaperSize("Custom", 840, 640);
-                                        pd.DefaultPageSettings.PaperSize = ukuranKP;
-                                        PageSettings settingKP = new PageSettings();
-                                        settingKP.Margins = new Margins(0, 0, 0, 0);
-                                        pd.DefaultPageSettings.Margins = settingKP.Margins;
+                                        pd.DefaultPageSettings.PaperSize = new PaperSize("Custom", 840, 640);
+                                        pd.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
                                         pd.Print();
                                     }
                                 }

@@ -403,8 +403,7 @@ namespace TIMBANGAN
                             string kodeLahan = rdr["kodelahan"].ToString();
                             // The plot table has no separate name here, so the code is shown as
                             // the label.
-                            string  namaLahan = kodeLahan; // Set nama lahan sama dengan kode lahan
-                            dt.Rows.Add(kodeLahan, namaLahan);
+                            dt.Rows.Add(kodeLahan, kodeLahan);
                         }
                     }
                 }
